@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace WpfApplication1
 {
-    public partial class App : System.Windows.Application
-   {
-   }
+    public partial class App : Application
+    {
+    }
 }
